@@ -20,8 +20,12 @@ namespace SCM.Tests
                 .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
         }
 
-        [Fact]
-        public void StartDeletesCorruptUserConfigAndRunsMainWindowUntilClosed()
+        [Theory]
+        // Cut off, as a file that was being written when the computer stopped.
+        [InlineData("<configuration>")]
+        // Well formed, but with a section nothing declares: the error names a line as well as the file.
+        [InlineData("<configuration>\n<unknown />\n</configuration>")]
+        public void StartDeletesCorruptUserConfigAndRunsMainWindowUntilClosed(string corrupt)
         {
             // A mutex that an earlier Main left open would make this start a second one.
             GC.Collect();
@@ -30,8 +34,7 @@ namespace SCM.Tests
             string path = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath
                 .Replace(typeof(ProgramTests).Assembly.GetName().Name, typeof(SCMII).Assembly.GetName().Name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            // Cut off, as a file that was being written when the computer stopped.
-            File.WriteAllText(path, "<configuration>");
+            File.WriteAllText(path, corrupt);
             Form opened = null;
             EventHandler close = (sender, e) =>
             {

@@ -36,10 +36,9 @@ namespace PELRAVEL.SCM
             }
             catch (ConfigurationErrorsException ex)
             {
-                string[] file = ex.Message.Split('(');
-                string wrongfile = file[1].Remove(file[1].Length - 1, 1);
-                FileInfo existFile = new FileInfo(wrongfile);
-                if (existFile.Exists)
+                string wrongfile = ex.Filename;
+                FileInfo existFile = wrongfile != null ? new FileInfo(wrongfile) : null;
+                if (existFile != null && existFile.Exists)
                 {
                     existFile.Delete();
                 }
