@@ -18,11 +18,11 @@ namespace PELRAVEL.SCM
         static void Main()
         {
             //判斷是否有其他Process開啟
-            bool ret;                
+            bool createdNew;                
             // Creating the named mutex as owned tells us whether this is the first instance;
             // "Local\\" limits the check to the current session.
-            System.Threading.Mutex m = new System.Threading.Mutex(true, "Local\\MSISCM", out ret);
-            if (!ret)
+            System.Threading.Mutex mutex = new System.Threading.Mutex(true, "Local\\MSISCM", out createdNew);
+            if (!createdNew)
             {
                 //Process已開啟，寫入Regedit通知已開啟新的Instance
                 Registry.SetValue("HKEY_CURRENT_USER\\Software\\SCM", "multiple", "true", RegistryValueKind.String);
@@ -47,11 +47,11 @@ namespace PELRAVEL.SCM
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new SCMII());
 
-            if (m != null)
+            if (mutex != null)
             {
                 // Released only after the main form closes, so the instance stays detectable while
                 // it runs.
-                m.ReleaseMutex();
+                mutex.ReleaseMutex();
             }
         }
     }
