@@ -51,10 +51,8 @@ namespace PELRAVEL.SCM
                 filepath = Environment.CurrentDirectory + strWallpaper;
             }
             
-            System.Text.StringBuilder _tmpDesktopWallpaperPath = new System.Text.StringBuilder(filepath);
-           
             // 設定桌布
-            SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, _tmpDesktopWallpaperPath, (SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE));
+            SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, new System.Text.StringBuilder(filepath), (SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE));
 
             // Returns the wallpaper in use before the change, not the new one.
             return _orignalDesktopWallpaperPath.ToString();
@@ -62,10 +60,8 @@ namespace PELRAVEL.SCM
 
         public static void SetWallpaper(string wallpaperpath)
         {
-            System.Text.StringBuilder _tmpDesktopWallpaperPath = new System.Text.StringBuilder(wallpaperpath);
-
             // 設定桌布
-            SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, _tmpDesktopWallpaperPath, (SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE));
+            SystemParametersInfo(SPI_SETDESKWALLPAPER, 0, new System.Text.StringBuilder(wallpaperpath), (SPIF_UPDATEINIFILE | SPIF_SENDWININICHANGE));
 
         }
     }
